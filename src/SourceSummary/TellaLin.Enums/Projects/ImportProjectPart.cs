@@ -1,0 +1,16 @@
+#region
+
+using System;
+
+#endregion
+
+namespace TellaLin.Enums.Projects
+{
+    [Flags]
+    public enum ImportProjectPart
+    {
+        ImportProjectCore = 1,
+        ImportProjectTasks = 2,
+        ImportProjectUsers = 4
+    }
+}
