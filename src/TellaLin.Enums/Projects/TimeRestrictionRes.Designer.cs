@@ -1,0 +1,100 @@
+namespace TellaLin.Enums.Projects {
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Text.RegularExpressions;
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class TimeRestrictionRes {
+        private static System.Resources.ResourceManager resourceMan;
+        private static System.Globalization.CultureInfo resourceCulture;
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary;
+        static TimeRestrictionRes() {
+            resourceDictionary = loadCsvData();
+        }
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        public TimeRestrictionRes() {
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("TellaLin.Enums.Projects.TimeRestrictionRes", typeof(TimeRestrictionRes).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
+        private static string GetPath() {
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
+        }
+
+        public static Dictionary<string, string> loadCsvData() {
+            Regex CSVParser = new Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", RegexOptions.Compiled); 
+            char[] delimiters = new char[] {';', '"'};
+            var dic = new Dictionary<string, string>();
+
+            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations")) return dic;
+            if (!File.Exists(GetPath())) return dic;
+
+            using (var reader = new StreamReader(GetPath())) {
+                while (!reader.EndOfStream) {
+                    var rawData = reader.ReadLine();
+                    var values = new List<string>(CSVParser.Matches(rawData).Cast<Match>().Select(m => m.Value.Trim(delimiters)).ToList());
+
+                    if (values[0].Substring(values[0].LastIndexOf('/') + 1) != "TimeRestrictionRes") continue;
+                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
+                        dic.Add(values[1], values[3]);
+                    } else {
+                        dic.Add(values[1], values[2]);
+                    }
+                }
+
+                return dic;
+            }
+        }
+
+        public static string NoRestriction {
+            get {
+                if (resourceDictionary.TryGetValue("NoRestriction", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("NoRestriction", resourceCulture);
+            }
+        }
+
+        public static string TargetTime {
+            get {
+                if (resourceDictionary.TryGetValue("TargetTime", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("TargetTime", resourceCulture);
+            }
+        }
+
+        public static string SelfDefined {
+            get {
+                if (resourceDictionary.TryGetValue("SelfDefined", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("SelfDefined", resourceCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,154 @@
+namespace TellaLin.Enums.Settings {
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Text.RegularExpressions;
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class PrecisionRes {
+        private static System.Resources.ResourceManager resourceMan;
+        private static System.Globalization.CultureInfo resourceCulture;
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary;
+        static PrecisionRes() {
+            resourceDictionary = loadCsvData();
+        }
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        public PrecisionRes() {
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("TellaLin.Enums.Settings.PrecisionRes", typeof(PrecisionRes).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
+        private static string GetPath() {
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
+        }
+
+        public static Dictionary<string, string> loadCsvData() {
+            Regex CSVParser = new Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", RegexOptions.Compiled); 
+            char[] delimiters = new char[] {';', '"'};
+            var dic = new Dictionary<string, string>();
+
+            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations")) return dic;
+            if (!File.Exists(GetPath())) return dic;
+
+            using (var reader = new StreamReader(GetPath())) {
+                while (!reader.EndOfStream) {
+                    var rawData = reader.ReadLine();
+                    var values = new List<string>(CSVParser.Matches(rawData).Cast<Match>().Select(m => m.Value.Trim(delimiters)).ToList());
+
+                    if (values[0].Substring(values[0].LastIndexOf('/') + 1) != "PrecisionRes") continue;
+                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
+                        dic.Add(values[1], values[3]);
+                    } else {
+                        dic.Add(values[1], values[2]);
+                    }
+                }
+
+                return dic;
+            }
+        }
+
+        public static string Undefined {
+            get {
+                if (resourceDictionary.TryGetValue("Undefined", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Undefined", resourceCulture);
+            }
+        }
+
+        public static string Minute {
+            get {
+                if (resourceDictionary.TryGetValue("Minute", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Minute", resourceCulture);
+            }
+        }
+
+        public static string Three {
+            get {
+                if (resourceDictionary.TryGetValue("Three", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Three", resourceCulture);
+            }
+        }
+
+        public static string Five {
+            get {
+                if (resourceDictionary.TryGetValue("Five", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Five", resourceCulture);
+            }
+        }
+
+        public static string Six {
+            get {
+                if (resourceDictionary.TryGetValue("Six", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Six", resourceCulture);
+            }
+        }
+
+        public static string Ten {
+            get {
+                if (resourceDictionary.TryGetValue("Ten", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Ten", resourceCulture);
+            }
+        }
+
+        public static string Twelve {
+            get {
+                if (resourceDictionary.TryGetValue("Twelve", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Twelve", resourceCulture);
+            }
+        }
+
+        public static string Fifteen {
+            get {
+                if (resourceDictionary.TryGetValue("Fifteen", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Fifteen", resourceCulture);
+            }
+        }
+
+        public static string Thirty {
+            get {
+                if (resourceDictionary.TryGetValue("Thirty", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Thirty", resourceCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,100 @@
+namespace TellaLin.Enums.TimeEntries {
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Text.RegularExpressions;
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class TimeOfDayRes {
+        private static System.Resources.ResourceManager resourceMan;
+        private static System.Globalization.CultureInfo resourceCulture;
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary;
+        static TimeOfDayRes() {
+            resourceDictionary = loadCsvData();
+        }
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        public TimeOfDayRes() {
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("TellaLin.Enums.TimeEntries.TimeOfDayRes", typeof(TimeOfDayRes).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
+        private static string GetPath() {
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
+        }
+
+        public static Dictionary<string, string> loadCsvData() {
+            Regex CSVParser = new Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", RegexOptions.Compiled); 
+            char[] delimiters = new char[] {';', '"'};
+            var dic = new Dictionary<string, string>();
+
+            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations")) return dic;
+            if (!File.Exists(GetPath())) return dic;
+
+            using (var reader = new StreamReader(GetPath())) {
+                while (!reader.EndOfStream) {
+                    var rawData = reader.ReadLine();
+                    var values = new List<string>(CSVParser.Matches(rawData).Cast<Match>().Select(m => m.Value.Trim(delimiters)).ToList());
+
+                    if (values[0].Substring(values[0].LastIndexOf('/') + 1) != "TimeOfDayRes") continue;
+                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
+                        dic.Add(values[1], values[3]);
+                    } else {
+                        dic.Add(values[1], values[2]);
+                    }
+                }
+
+                return dic;
+            }
+        }
+
+        public static string Morning {
+            get {
+                if (resourceDictionary.TryGetValue("Morning", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Morning", resourceCulture);
+            }
+        }
+
+        public static string Midday {
+            get {
+                if (resourceDictionary.TryGetValue("Midday", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Midday", resourceCulture);
+            }
+        }
+
+        public static string Evening {
+            get {
+                if (resourceDictionary.TryGetValue("Evening", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Evening", resourceCulture);
+            }
+        }
+    }
+}

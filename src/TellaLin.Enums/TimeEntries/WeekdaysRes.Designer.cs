@@ -1,0 +1,136 @@
+namespace TellaLin.Enums.TimeEntries {
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Text.RegularExpressions;
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class WeekdaysRes {
+        private static System.Resources.ResourceManager resourceMan;
+        private static System.Globalization.CultureInfo resourceCulture;
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary;
+        static WeekdaysRes() {
+            resourceDictionary = loadCsvData();
+        }
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        public WeekdaysRes() {
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("TellaLin.Enums.TimeEntries.WeekdaysRes", typeof(WeekdaysRes).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
+        private static string GetPath() {
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
+        }
+
+        public static Dictionary<string, string> loadCsvData() {
+            Regex CSVParser = new Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", RegexOptions.Compiled); 
+            char[] delimiters = new char[] {';', '"'};
+            var dic = new Dictionary<string, string>();
+
+            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations")) return dic;
+            if (!File.Exists(GetPath())) return dic;
+
+            using (var reader = new StreamReader(GetPath())) {
+                while (!reader.EndOfStream) {
+                    var rawData = reader.ReadLine();
+                    var values = new List<string>(CSVParser.Matches(rawData).Cast<Match>().Select(m => m.Value.Trim(delimiters)).ToList());
+
+                    if (values[0].Substring(values[0].LastIndexOf('/') + 1) != "WeekdaysRes") continue;
+                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
+                        dic.Add(values[1], values[3]);
+                    } else {
+                        dic.Add(values[1], values[2]);
+                    }
+                }
+
+                return dic;
+            }
+        }
+
+        public static string Sunday {
+            get {
+                if (resourceDictionary.TryGetValue("Sunday", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Sunday", resourceCulture);
+            }
+        }
+
+        public static string Monday {
+            get {
+                if (resourceDictionary.TryGetValue("Monday", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Monday", resourceCulture);
+            }
+        }
+
+        public static string Tuesday {
+            get {
+                if (resourceDictionary.TryGetValue("Tuesday", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Tuesday", resourceCulture);
+            }
+        }
+
+        public static string Wednesday {
+            get {
+                if (resourceDictionary.TryGetValue("Wednesday", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Wednesday", resourceCulture);
+            }
+        }
+
+        public static string Thursday {
+            get {
+                if (resourceDictionary.TryGetValue("Thursday", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Thursday", resourceCulture);
+            }
+        }
+
+        public static string Friday {
+            get {
+                if (resourceDictionary.TryGetValue("Friday", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Friday", resourceCulture);
+            }
+        }
+
+        public static string Saturday {
+            get {
+                if (resourceDictionary.TryGetValue("Saturday", out string val)) {
+                    if (val != string.Empty) return val;
+                }
+                return ResourceManager.GetString("Saturday", resourceCulture);
+            }
+        }
+    }
+}
