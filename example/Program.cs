@@ -30,7 +30,15 @@ namespace TellaLin.Enums.Example
 
             foreach (string name in args.Skip(1))
             {
-                Console.WriteLine(converter.ConvertToString(converter.ConvertFromString(name)));
+                try
+                {
+                    Console.WriteLine(converter.ConvertToString(converter.ConvertFromString(name)));
+                }
+                catch (FormatException e)
+                {
+                    Console.WriteLine(e.Message);
+                    return 1;
+                }
             }
 
             return 0;

@@ -10,6 +10,7 @@ using Xunit;
 
 namespace TellaLin.Enums.Tests
 {
+    [Collection("Translation CSV")]
     public class ResourceTests
     {
         [Fact]
@@ -26,19 +27,21 @@ namespace TellaLin.Enums.Tests
         [Fact]
         public void TranslationCsvGivesOwnRowsInTheCurrentLanguage()
         {
-            // OvertimeCutModeRes is the only class that reads this folder.
-            string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin";
+            // Of the classes that read this folder, only OvertimeCutModeRes has rows here.
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations";
             CultureInfo culture = CultureInfo.CurrentCulture;
             Directory.CreateDirectory(folder);
             File.WriteAllLines(Path.Combine(folder, "TellaLin.Enums.csv"), new[]
             {
+                "TellaLin.Enums/Users/OvertimeCutModeRes;Monthly;Monthly;Monatlich",
                 "TellaLin.Enums/Users/OvertimeCutModeRes;Monthly;Monthly cut;Monatlich kappen",
+                "TellaLin.Enums/Users/OvertimeCutModeRes;Daily;Daily cut",
                 "TellaLin.Enums/TimeEntries/RoundingRes;RoundUp;Up;Aufrunden"
             });
             try
             {
                 CultureInfo.CurrentCulture = new CultureInfo("en-US");
-                Assert.Equal(new Dictionary<string, string> { ["Monthly"] = "Monthly cut" }, OvertimeCutModeRes.loadCsvData());
+                Assert.Equal(new Dictionary<string, string> { ["Monthly"] = "Monthly cut", ["Daily"] = "Daily cut" }, OvertimeCutModeRes.loadCsvData());
 
                 CultureInfo.CurrentCulture = new CultureInfo("de-DE");
                 Assert.Equal(new Dictionary<string, string> { ["Monthly"] = "Monatlich kappen" }, OvertimeCutModeRes.loadCsvData());
@@ -46,6 +49,22 @@ namespace TellaLin.Enums.Tests
             finally
             {
                 CultureInfo.CurrentCulture = culture;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void UserRightsReadsTheTranslationsFolderOfTheOtherClasses()
+        {
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TimePunch\\Translations";
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "TellaLin.Enums.csv"), new[] { "TellaLin.Enums/Users/UserRightsRes;Deleted;Removed;Entfernt" });
+            try
+            {
+                Assert.Contains("Deleted", UserRightsRes.loadCsvData());
+            }
+            finally
+            {
                 Directory.Delete(folder, true);
             }
         }

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace TellaLin.Enums.Tests
 {
+    [Collection("Translation CSV")]
     public class UITypeConverterTests
     {
         [Fact]

@@ -70,10 +70,10 @@ namespace TellaLin.Enums.Projects {
                     if (fields[0].Substring(fields[0].LastIndexOf('/') + 1) != "OrderTypeRes") continue;
 
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
-                        dictTranslation.Add(fields[1], fields[3]);
+                        if (fields.Count > 3) dictTranslation[fields[1]] = fields[3];
                     }
                     else {
-                        dictTranslation.Add(fields[1], fields[2]);
+                        if (fields.Count > 2) dictTranslation[fields[1]] = fields[2];
                     }
                 }
 

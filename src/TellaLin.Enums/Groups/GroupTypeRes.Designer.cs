@@ -60,9 +60,9 @@ namespace TellaLin.Enums.Groups {
 
                     if (values[0].Substring(values[0].LastIndexOf('/') + 1) != "GroupTypeRes") continue;
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
-                        dic.Add(values[1], values[3]);
+                        if (values.Count > 3) dic[values[1]] = values[3];
                     } else {
-                        dic.Add(values[1], values[2]);
+                        if (values.Count > 2) dic[values[1]] = values[2];
                     }
                 }
 

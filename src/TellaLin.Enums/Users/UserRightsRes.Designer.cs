@@ -42,7 +42,7 @@ namespace TellaLin.Enums.Users {
         }
 
         private static string GetPath() {
-            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
         }
 
         public static Dictionary<string, string> loadCsvData() {
@@ -50,7 +50,7 @@ namespace TellaLin.Enums.Users {
             char[] delimiters = new char[] {';', '"'};
             var dic = new Dictionary<string, string>();
 
-            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch")) return dic;
+            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TimePunch\Translations")) return dic;
             if (!File.Exists(GetPath())) return dic;
 
             using (var reader = new StreamReader(GetPath())) {
@@ -60,9 +60,9 @@ namespace TellaLin.Enums.Users {
 
                     if (values[0].Substring(values[0].LastIndexOf('/') + 1) != "UserRightsRes") continue;
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
-                        dic.Add(values[1], values[3]);
+                        if (values.Count > 3) dic[values[1]] = values[3];
                     } else {
-                        dic.Add(values[1], values[2]);
+                        if (values.Count > 2) dic[values[1]] = values[2];
                     }
                 }
 

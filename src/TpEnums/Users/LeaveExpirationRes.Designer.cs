@@ -82,10 +82,10 @@ namespace TellaLin.Enums.Users {
                     if (result[0].Substring(result[0].LastIndexOf('/') + 1) != nameof(LeaveExpirationRes))
                         continue;
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
-                        returnList.Add(result[1], result[3]);
+                        if (result.Count > 3) returnList[result[1]] = result[3];
                     }
                     else {
-                        returnList.Add(result[1], result[2]);
+                        if (result.Count > 2) returnList[result[1]] = result[2];
                     }
 
                 }

@@ -63,7 +63,7 @@ namespace TellaLin.Enums.Users {
         
         private static string GetPath()
         {
-            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
         }
 
 
@@ -72,7 +72,7 @@ namespace TellaLin.Enums.Users {
             Regex CSVParser = new Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", RegexOptions.Compiled);
             char[] delimiters = new char[] { ';', '"' };
             Dictionary<string, string> returnList = new Dictionary<string, string>();
-            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin"))
+            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations"))
                 return returnList;
             if (!File.Exists(GetPath()))
                 return returnList;
@@ -87,11 +87,11 @@ namespace TellaLin.Enums.Users {
                         continue;
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName=="de")
                     {
-                        returnList.Add(result[1], result[3]);
+                        if (result.Count > 3) returnList[result[1]] = result[3];
                     }
                     else
                     {
-                        returnList.Add(result[1], result[2]);
+                        if (result.Count > 2) returnList[result[1]] = result[2];
                     }
                     
                 }
